@@ -1,0 +1,9 @@
+namespace SyncfusionWpfApp1
+{
+    public class BlankViewModel
+    {
+        public BlankViewModel()
+        {
+        }
+    }
+}
