@@ -20,8 +20,8 @@ namespace SyncfusionWpfApp1
             foreach (CultureInfo culture in CultureInfo.GetCultures(CultureTypes.SpecificCultures))
             {
                 RegionInfo region = new RegionInfo(culture.Name);
-                if (!(Countries.Contains(region.DisplayName.ToString())))
-                    Countries.Add(region.DisplayName.ToString());
+                if (!(Countries.Contains(region.DisplayName)))
+                    Countries.Add(region.DisplayName);
             }
             OnPropertyChanged("Countries");
             InitializeComponent();
